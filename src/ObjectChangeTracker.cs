@@ -25,8 +25,8 @@ namespace WelroNex
     }
 
     /// <summary>
-    /// Carries the state a tracker is about to move to. It is raised before the state is stored,
-    /// so ChangeTracker.State still holds the old one.
+    /// Carries the state a tracker is about to move to. The tracker raises ObjectStateChanging with
+    /// it before storing that state, so ChangeTracker.State still holds the old one.
     /// </summary>
     public class ObjectStateChangingEventArgs : EventArgs
     {
